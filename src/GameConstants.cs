@@ -1,0 +1,4 @@
+public static class GameConstants
+{
+	public static bool videoAdShown;
+}
